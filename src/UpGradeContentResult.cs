@@ -41,7 +41,7 @@ public class UpGradeContentResult : BetterBehaviour, IPointerClickHandler
 	public void OnPointerClick (PointerEventData data){
 
 		CanBuy canbuy = Feature.CanUpgrade(GameManager.Player ,PriceType);
-		if(canbuy == CanBuy.YES){
+		if(canbuy == CanBuy.Approved){
 			upgradeUI.UpGradeConfirmationWindowClone.SetValuesToConfirmationWindow(PriceType,buyupgradeButtonEvent,Feature);
 			upgradeUI.GetMoneyForBuyConfirmationWindowClone.HideUIElemets();
 		}	

@@ -1,0 +1,6 @@
+namespace GSFrame
+{
+	public enum ColidedType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Game_System
+{
+	public class Level
+	{
+	}
+}

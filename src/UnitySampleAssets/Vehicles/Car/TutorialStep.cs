@@ -1,0 +1,6 @@
+namespace UnitySampleAssets.Vehicles.Car
+{
+	public enum TutorialStep
+	{
+	}
+}
